@@ -40,9 +40,7 @@ namespace XDBFields
 			{
 				// Returns object rather than TXBlobField so this override keeps the base
 				// signature; a caller creating by metaclass gets the derived field type.
-				object result;
-				result = new TXBlobField(AOwner);
-				return result;
+				return new TXBlobField(AOwner);
 			}
 		}
 		
@@ -86,9 +84,7 @@ namespace XDBFields
 			{
 				// Constructing TXGraphicField here, not in the inherited factory, is what makes
 				// creation through this metaclass produce a graphic field.
-				object result;
-				result = new TXGraphicField(AOwner);
-				return result;
+				return new TXGraphicField(AOwner);
 			}
 		}
 		

@@ -38,9 +38,7 @@ namespace XDBGrids
 			{
 				// Columns are built from their owning collection rather than a component owner,
 				// which is why this factory takes a TCollection.
-				object result;
-				result = new TXColumn(Collection);
-				return result;
+				return new TXColumn(Collection);
 			}
 		}
 		
@@ -79,9 +77,7 @@ namespace XDBGrids
 			{
 				// Creates the custom grid itself; TXDBGrid overrides this so that creation by
 				// metaclass yields its own type.
-				object result;
-				result = new TXCustomDBGrid(AOwner);
-				return result;
+				return new TXCustomDBGrid(AOwner);
 			}
 		}
 		
@@ -115,9 +111,7 @@ namespace XDBGrids
 			/// </summary>
 			public virtual object __n44d8890f883820620ec58307(global::XDBGrids.TXCustomDBGrid AGrid)
 			{
-				object result;
-				result = new TXGridDataLink(AGrid);
-				return result;
+				return new TXGridDataLink(AGrid);
 			}
 		}
 		
@@ -153,9 +147,7 @@ namespace XDBGrids
 			/// </summary>
 			public virtual object __n44d8890f883820620ec58307(global::XDBGrids.TXCustomDBGrid AGrid)
 			{
-				object result;
-				result = new TXBookmarkList(AGrid);
-				return result;
+				return new TXBookmarkList(AGrid);
 			}
 		}
 		
@@ -188,9 +180,7 @@ namespace XDBGrids
 			/// </summary>
 			public virtual object __n44d8890f883820620ec58307(global::XDBGrids.TXBookmarkList AList)
 			{
-				object result;
-				result = new TXBookmarkNotifyList(AList);
-				return result;
+				return new TXBookmarkNotifyList(AList);
 			}
 		}
 		
@@ -230,9 +220,7 @@ namespace XDBGrids
 			{
 				// Returning TXDBGridInplaceEdit here is what separates this editor from the plain
 				// list editor when created by metaclass.
-				object result;
-				result = new TXDBGridInplaceEdit(Owner);
-				return result;
+				return new TXDBGridInplaceEdit(Owner);
 			}
 		}
 		
@@ -264,9 +252,7 @@ namespace XDBGrids
 			/// </summary>
 			public override object __n44d8890f883820620ec58307(global::System.ComponentModel.Component Owner)
 			{
-				object result;
-				result = new TXInplaceEditList(Owner);
-				return result;
+				return new TXInplaceEditList(Owner);
 			}
 		}
 		
@@ -298,9 +284,7 @@ namespace XDBGrids
 			/// </summary>
 			public override object __n44d8890f883820620ec58307(global::System.ComponentModel.Component AOwner)
 			{
-				object result;
-				result = new TXPopupListBox(AOwner);
-				return result;
+				return new TXPopupListBox(AOwner);
 			}
 		}
 		
@@ -332,9 +316,7 @@ namespace XDBGrids
 			/// </summary>
 			public override object __n44d8890f883820620ec58307(global::System.ComponentModel.Component AOwner)
 			{
-				object result;
-				result = new TXPopupCalendar(AOwner);
-				return result;
+				return new TXPopupCalendar(AOwner);
 			}
 		}
 		
@@ -366,9 +348,7 @@ namespace XDBGrids
 			/// </summary>
 			public override object __n44d8890f883820620ec58307(global::System.ComponentModel.Component AOwner)
 			{
-				object result;
-				result = new TXPopupCalculator(AOwner);
-				return result;
+				return new TXPopupCalculator(AOwner);
 			}
 		}
 		
@@ -400,9 +380,7 @@ namespace XDBGrids
 			/// </summary>
 			public override object __n44d8890f883820620ec58307(global::System.ComponentModel.Component AOwner)
 			{
-				object result;
-				result = new TXDisplay(AOwner);
-				return result;
+				return new TXDisplay(AOwner);
 			}
 		}
 		
@@ -434,9 +412,7 @@ namespace XDBGrids
 			/// </summary>
 			public override object __n44d8890f883820620ec58307(global::System.ComponentModel.Component AOwner)
 			{
-				object result;
-				result = new TXPopupDataList(AOwner);
-				return result;
+				return new TXPopupDataList(AOwner);
 			}
 		}
 		
@@ -468,9 +444,7 @@ namespace XDBGrids
 			/// </summary>
 			public override object __n44d8890f883820620ec58307(global::System.ComponentModel.Component AOwner)
 			{
-				object result;
-				result = new TXHintWindow(AOwner);
-				return result;
+				return new TXHintWindow(AOwner);
 			}
 		}
 		
@@ -511,9 +485,7 @@ namespace XDBGrids
 			{
 				// Overrides the custom grid's factory so creation by metaclass yields TXDBGrid and
 				// not TXCustomDBGrid.
-				object result;
-				result = new TXDBGrid(AOwner);
-				return result;
+				return new TXDBGrid(AOwner);
 			}
 		}
 		

@@ -33,9 +33,7 @@ namespace XDBLists
 			/// </summary>
 			public override object __n44d8890f883820620ec58307(global::System.ComponentModel.Component AOwner)
 			{
-				object result;
-				result = new TXDBColumnsForm(AOwner);
-				return result;
+				return new TXDBColumnsForm(AOwner);
 			}
 			
 			/// <summary>
@@ -44,9 +42,7 @@ namespace XDBLists
 			/// </summary>
 			public override object __n031d950c2947446590b0e203(global::System.ComponentModel.Component AOwner, [global::System.Runtime.InteropServices.DefaultParameterValue(0)] int Dummy, [global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.DefaultParameterValue((global::Borland.Vcl.TCustomForm.__n42ae3995bb5a27f8201ec102) 0)] global::Borland.Vcl.TCustomForm.__n42ae3995bb5a27f8201ec102 CreateMode)
 			{
-				object result;
-				result = new TXDBColumnsForm(AOwner, Dummy, CreateMode);
-				return result;
+				return new TXDBColumnsForm(AOwner, Dummy, CreateMode);
 			}
 		}
 		
