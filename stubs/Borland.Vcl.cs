@@ -29,7 +29,6 @@ namespace Borland.Vcl
 	{
 		public enum __n42ae3995bb5a27f8201ec102
 		{
-			Default = 0
 		}
 		
 		public TCustomForm(Component AOwner) : base(AOwner)
